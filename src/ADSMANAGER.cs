@@ -28,7 +28,7 @@ public class ADSMANAGER : MonoBehaviour
     public void SHOWADSREWARDS()
     {
          if (Advertisements.Instance.IsRewardVideoAvailable())
-            Advertisements.Instance.ShowInterstitial(InterstitialClosed);
+            Advertisements.Instance.ShowRewardedVideo(InterstitialClosed);
     }
 
     public void HIdeAdsBanner()

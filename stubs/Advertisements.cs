@@ -17,6 +17,7 @@ public class Advertisements
 
     // The interstitial closes at once.
     public void ShowInterstitial(System.Action closed) => closed();
+    public void ShowRewardedVideo(System.Action closed) { Debug.Log("Rewarded video"); closed(); }
     public void ShowBanner(BannerPosition position) => Debug.Log("Banner at " + position);
     public void HideBanner() => Debug.Log("Banner hidden");
 }
